@@ -6,10 +6,9 @@ public class Restart : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (Input.GetKey("r"))
+        if (Input.GetKeyDown("r"))
         {
-            // Single mode unloads all open scenes. The scene reloads on every frame that r is
-            // held.
+            // Single mode unloads all open scenes.
             SceneManager.LoadScene("MitlenatchIsland", LoadSceneMode.Single);
         }
     }

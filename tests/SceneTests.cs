@@ -186,9 +186,15 @@ public class SceneTests
         Engine.Frame("p");
         Engine.Frame(new string[0], () => zone.SendMessage("OnTriggerStay", head));
         Assert.False(video.activeInHierarchy);
-        Engine.Frame(new[] { "p" }, () => zone.SendMessage("OnTriggerStay", head));
+        // A frame with no physics step still reads the key.
+        Engine.Frame("p");
         Assert.True(video.activeInHierarchy);
         Assert.False(O("VideoOn.placeholder").activeInHierarchy);
+        video.SetActive(false);
+        zone.SendMessage("OnTriggerExit", head);
+        Engine.Frame();
+        Engine.Frame("p");
+        Assert.False(video.activeInHierarchy);
     }
 
     [Fact]
