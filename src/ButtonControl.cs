@@ -12,7 +12,7 @@ public class ButtonControl : MonoBehaviour
     public GameObject activateMowburn2;
     public GameObject disableBlackberry0;
 
-    void start()
+    void Start()
     {
         
     }

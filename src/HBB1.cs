@@ -22,7 +22,7 @@ public class HBB1 : MonoBehaviour
     public GameObject activateMbText;
     public GameObject disableBlackberry;
 
-    void start()
+    void Start()
     {
 
     }

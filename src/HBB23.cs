@@ -22,7 +22,7 @@ public class HBB23 : MonoBehaviour
     public GameObject activateMbText;
     public GameObject disableBlackberry;
 
-    void start()
+    void Start()
     {
 
     }

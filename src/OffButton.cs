@@ -3,7 +3,7 @@ using UnityEngine;
 public class OffButton : MonoBehaviour
 {
     public GameObject scenarioOff;
-    void start()
+    void Start()
     {
         
     }

@@ -5,7 +5,7 @@ public class OnOff : MonoBehaviour
     public GameObject scenarioOn;
     public GameObject scenarioOff;
 
-    void start()
+    void Start()
     {
         
     }

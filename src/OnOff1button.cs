@@ -6,7 +6,7 @@ public class OnOff1button : MonoBehaviour
     public GameObject scenario2On;
     public GameObject scenarioOff;
 
-    void start()
+    void Start()
     {
         
     }

@@ -8,7 +8,7 @@ public class OnOff2 : MonoBehaviour
     public GameObject scenarioOffM;
     public GameObject scenarioOffB;
     public GameObject scenarioOffMB;
-    void start()
+    void Start()
     {
         
     }

@@ -7,7 +7,7 @@ public class OnOffbutton : MonoBehaviour
     public GameObject scenarioOff;
     public GameObject scenario2Off;
 
-    void start()
+    void Start()
     {
         
     }

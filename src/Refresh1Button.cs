@@ -9,7 +9,7 @@ public class Refresh1Button : MonoBehaviour
     public GameObject scenarioOffM;
     public GameObject scenarioOffB;
     public GameObject scenarioOffMB;
-       void start()
+       void Start()
     {
         
     }

@@ -9,7 +9,7 @@ public class RefreshButton : MonoBehaviour
     public GameObject Treatment1Off;
     public GameObject Treatment2Off;
     
-    void start()
+    void Start()
     {
         
     }
