@@ -13,20 +13,20 @@ public class SceneTests
         Engine.Reset();
     }
 
-    static GameObject O(string name)
+    static GameObject Named(string name)
     {
         return Engine.objects.Single(o => o.name == name);
     }
 
     static GameObject[] Fields(string script, string fields)
     {
-        return fields.Split(' ', System.StringSplitOptions.RemoveEmptyEntries).Select(f => O(script + "." + f)).ToArray();
+        return fields.Split(' ', System.StringSplitOptions.RemoveEmptyEntries).Select(f => Named(script + "." + f)).ToArray();
     }
 
     static GameObject Add(string script)
     {
         MitlenatchIsland.Add(typeof(BlackberryChange).Assembly.GetType(script));
-        return O(script);
+        return Named(script);
     }
 
     static Collider Other(string tag)
@@ -87,11 +87,11 @@ public class SceneTests
     public void ActiveButtonShowsNothingWhileItsTerrainIsInactive()
     {
         var button = Add("ActiveButton");
-        O("ActiveButton.activeTerrain").SetActive(false);
-        O("ActiveButton.scenarioOn").SetActive(false);
+        Named("ActiveButton.activeTerrain").SetActive(false);
+        Named("ActiveButton.scenarioOn").SetActive(false);
         button.SendMessage("whenClicked");
-        Assert.False(O("ActiveButton.scenarioOn").activeInHierarchy);
-        Assert.False(O("ActiveButton.scenarioOff").activeInHierarchy);
+        Assert.False(Named("ActiveButton.scenarioOn").activeInHierarchy);
+        Assert.False(Named("ActiveButton.scenarioOff").activeInHierarchy);
     }
 
     [Theory]
@@ -108,7 +108,7 @@ public class SceneTests
         button.SendMessage("whenClicked");
         Assert.All(Fields(script, taken), o => Assert.True(o.activeInHierarchy));
         Assert.All(Fields(script, passed + " " + inactive), o => Assert.False(o.activeInHierarchy));
-        Assert.True(O(script + ".ifActiveMowburn").activeInHierarchy);
+        Assert.True(Named(script + ".ifActiveMowburn").activeInHierarchy);
     }
 
     [Fact]
@@ -125,15 +125,15 @@ public class SceneTests
         button.SendMessage("whenClicked");
         Assert.True(mow[0].activeInHierarchy && mow[1].activeInHierarchy);
         Assert.False(mow[2].activeInHierarchy);
-        Assert.False(O("HBB23.ifActiveMow").activeInHierarchy);
-        Assert.True(O("HBB23.ifActiveBurn").activeInHierarchy);
+        Assert.False(Named("HBB23.ifActiveMow").activeInHierarchy);
+        Assert.True(Named("HBB23.ifActiveBurn").activeInHierarchy);
     }
 
     [Fact]
     public void CameraHeightMovesOnEveryFrameHeld()
     {
         Add("CameraHeightFast");
-        var camera = O("CameraHeightFast.playerCamera").transform;
+        var camera = Named("CameraHeightFast.playerCamera").transform;
         Engine.Frame("q");
         Engine.Frame("q");
         Assert.Equal(0.4f, camera.position.y, 4);
@@ -152,7 +152,7 @@ public class SceneTests
     public void OnlyTheHeadShowsAndHides(string script, string field)
     {
         var zone = Add(script);
-        var shown = O(script + "." + field);
+        var shown = Named(script + "." + field);
         shown.SetActive(false);
         zone.SendMessage("OnTriggerEnter", Other("Player"));
         Assert.False(shown.activeInHierarchy);
@@ -168,7 +168,7 @@ public class SceneTests
     public void VideoOptionShowsWhileAnyColliderIsInside()
     {
         var zone = Add("VideoOption");
-        var prompt = O("VideoOption.videotrigger");
+        var prompt = Named("VideoOption.videotrigger");
         prompt.SetActive(false);
         zone.SendMessage("OnTriggerEnter", Other("Player"));
         Assert.True(prompt.activeInHierarchy);
@@ -180,7 +180,7 @@ public class SceneTests
     public void VideoOnShowsOnlyWithPWhileAColliderStays()
     {
         var zone = Add("VideoOn");
-        var video = O("VideoOn.video");
+        var video = Named("VideoOn.video");
         video.SetActive(false);
         var head = Other("Head");
         Engine.Frame("p");
@@ -189,7 +189,7 @@ public class SceneTests
         // A frame with no physics step still reads the key.
         Engine.Frame("p");
         Assert.True(video.activeInHierarchy);
-        Assert.False(O("VideoOn.placeholder").activeInHierarchy);
+        Assert.False(Named("VideoOn.placeholder").activeInHierarchy);
         video.SetActive(false);
         zone.SendMessage("OnTriggerExit", head);
         Engine.Frame();
@@ -217,7 +217,7 @@ public class SceneTests
         Engine.Frame("r");
         Assert.Empty(Engine.objects.Intersect(old));
         Assert.Equal(old.Select(o => o.name), Engine.objects.Select(o => o.name));
-        Assert.True(O("RainOnOff.toggleOff").activeInHierarchy);
+        Assert.True(Named("RainOnOff.toggleOff").activeInHierarchy);
     }
 
     [Fact]
